@@ -105,7 +105,7 @@ namespace ImageBatchCompress {
 				this.btnStartCompress.Text = "批量压缩中…";
 				this.Refresh();
 				Application.DoEvents();
-				this.FileSavePath += "\\";
+				this.FileSavePath += Path.DirectorySeparatorChar;
 				int ifinish = 0;
 				this.toolStripProgressBar1.Visible = true;
 				this.tooltxtper.Visible = true;
