@@ -14,6 +14,7 @@ namespace ImageBatchCompress {
 		public delegate void SetFinishCallBack(int ifinish);
 		public SetFinishCallBack mysetFinish;
 		private string FileSavePath = string.Empty;
+		private int ifail;
 		private List<ShellObject> imgtoComp;
 		public Form1() {
 			InitializeComponent();
@@ -60,7 +61,7 @@ namespace ImageBatchCompress {
 			if(ifinish >= imgtoComp.Count) {
 				this.toolStripProgressBar1.Visible = false;
 				this.tooltxtper.Visible = false;
-				this.lbmsg.Text = "完成压缩！";
+				this.lbmsg.Text = ifail == 0 ? "完成压缩！" : "完成压缩，" + ifail + "张图片压缩失败！";
 				this.btnStartCompress.Enabled = true;
 				this.btnStartCompress.Text = "开始批量压缩";
 			}
@@ -107,38 +108,47 @@ namespace ImageBatchCompress {
 				Application.DoEvents();
 				this.FileSavePath += Path.DirectorySeparatorChar;
 				int ifinish = 0;
+				this.ifail = 0;
 				this.toolStripProgressBar1.Visible = true;
 				this.tooltxtper.Visible = true;
 				this.toolStripProgressBar1.Value = 0;
 				this.tooltxtper.Text = "";
 				ParallelOptions po = new ParallelOptions();
 				po.MaxDegreeOfParallelism = 15;
+				string strPer = this.txtper.Text, strWidth = this.txtwidth.Text, strHeight = this.txtheight.Text, savePath = this.FileSavePath;
+				bool isPer = rbtper.Checked, isHeight = rbtheight.Checked, isWidth = rbtwidth.Checked, isPng = this.rbtpng.Checked, isGif = this.rbtgif.Checked, isJpg = this.rbtjpg.Checked;
 				ThreadPool.QueueUserWorkItem((w) => {
 					Parallel.ForEach(imgtoComp, po, o => {
-						Image img = Image.FromFile(o.ParsingName);
-						int iWidth = 0, iHeight = 0;
-						if(rbtper.Checked) {
-							int iPer = int.Parse(this.txtper.Text);
-							iWidth = img.Width * iPer / 100;
-							iHeight = img.Height * iPer / 100;
+						try {
+							Image img = Image.FromFile(o.ParsingName);
+							int iWidth = 0, iHeight = 0;
+							if(isPer) {
+								int iPer = int.Parse(strPer);
+								iWidth = img.Width * iPer / 100;
+								iHeight = img.Height * iPer / 100;
+							}
+							if(isHeight) {
+								iHeight = int.Parse(strHeight);
+								iWidth = iHeight * img.Width / img.Height;
+							}
+							if(isWidth) {
+								iWidth = int.Parse(strWidth);
+								iHeight = iWidth * img.Height / img.Width;
+							}
+							string name = Path.GetFileNameWithoutExtension(o.Name);
+							if(imgtoComp.FindAll(x => string.Equals(Path.GetFileNameWithoutExtension(x.Name), name, StringComparison.OrdinalIgnoreCase)).Count > 1) name = o.Name;
+							Image thumbimg = ImgCompress.GetImageThumb(img, iWidth, iHeight);
+							if(isPng)
+								thumbimg.Save(savePath + name + ".png", System.Drawing.Imaging.ImageFormat.Png);
+							if(isGif)
+								thumbimg.Save(savePath + name + ".gif", System.Drawing.Imaging.ImageFormat.Gif);
+							if(isJpg)
+								thumbimg.Save(savePath + name + ".jpg", System.Drawing.Imaging.ImageFormat.Jpeg);
+							img.Dispose();
+							thumbimg.Dispose();
+						} catch(Exception) {
+							Interlocked.Increment(ref ifail);
 						}
-						if(rbtheight.Checked) {
-							iHeight = int.Parse(txtheight.Text);
-							iWidth = iHeight * img.Width / img.Height;
-						}
-						if(rbtwidth.Checked) {
-							iWidth = int.Parse(txtwidth.Text);
-							iHeight = iWidth * img.Height / img.Width;
-						}
-						Image thumbimg = ImgCompress.GetImageThumb(img, iWidth, iHeight);
-						if(this.rbtpng.Checked)
-							thumbimg.Save(FileSavePath + Path.GetFileNameWithoutExtension(o.Name) + ".png", System.Drawing.Imaging.ImageFormat.Png);
-						if(this.rbtgif.Checked)
-							thumbimg.Save(FileSavePath + Path.GetFileNameWithoutExtension(o.Name) + ".gif", System.Drawing.Imaging.ImageFormat.Gif);
-						if(this.rbtjpg.Checked)
-							thumbimg.Save(FileSavePath + Path.GetFileNameWithoutExtension(o.Name) + ".jpg", System.Drawing.Imaging.ImageFormat.Jpeg);
-						img.Dispose();
-						thumbimg.Dispose();
 						Interlocked.Increment(ref ifinish);
 						this.Invoke(mysetFinish, ifinish);
 					});

@@ -37,15 +37,15 @@ namespace ImageBatchCompress.Tests {
 			return form;
 		}
 
-		private static void Compress(Form1 form) {
+		private static void Compress(Form1 form, string done = "完成压缩！") {
 			typeof(Form1).GetMethod("btnStartCompress_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { form, EventArgs.Empty });
 			var lbmsg = (Label)Field(form, "lbmsg");
 			DateTime deadline = DateTime.Now.AddSeconds(30);
-			while(lbmsg.Text != "完成压缩！" && DateTime.Now < deadline) {
+			while(lbmsg.Text != done && DateTime.Now < deadline) {
 				Application.DoEvents();
 				Thread.Sleep(10);
 			}
-			Assert.Equal("完成压缩！", lbmsg.Text);
+			Assert.Equal(done, lbmsg.Text);
 		}
 
 		private void AssertWritten(ImageFormat format, params string[] expected) {
@@ -66,6 +66,27 @@ namespace ImageBatchCompress.Tests {
 				Compress(form);
 			}
 			AssertWritten(ImageFormat.Jpeg, "a.jpg", "200x150", "b.jpg", "100x50");
+		}
+
+		[Fact]
+		public void UnreadableImageIsCountedAsFailedAndTheRestAreWritten() {
+			File.WriteAllText(Path.Combine(this.srcDir, "c.jpg"), "not an image");
+			using(Form1 form = Open()) {
+				((TextBox)Field(form, "txtper")).Text = "50";
+				Compress(form, "完成压缩，1张图片压缩失败！");
+				Assert.True(((Button)Field(form, "btnStartCompress")).Enabled);
+			}
+			AssertWritten(ImageFormat.Jpeg, "a.jpg", "200x150", "b.jpg", "100x50");
+		}
+
+		[Fact]
+		public void ImagesSharingANameKeepTheirOwnExtensionInIt() {
+			using(var clash = new Bitmap(100, 80)) clash.Save(Path.Combine(this.srcDir, "a.png"), ImageFormat.Png);
+			using(Form1 form = Open()) {
+				((TextBox)Field(form, "txtper")).Text = "50";
+				Compress(form);
+			}
+			AssertWritten(ImageFormat.Jpeg, "a.jpg.jpg", "200x150", "a.png.jpg", "50x40", "b.jpg", "100x50");
 		}
 
 		[Theory]
