@@ -28,7 +28,7 @@ namespace ImageBatchCompress {
 			this.explorerBrowser1.NavigationOptions.PaneVisibility.Commands = Microsoft.WindowsAPICodePack.Controls.PaneVisibilityState.Hide;
 			this.explorerBrowser1.SelectionChanged += new EventHandler(explorerBrowser1_SelectionChanged);
 
-			mysetFinish = new SetFinishCallBack(setFilish);
+			mysetFinish = new SetFinishCallBack(setFinish);
 		}
 
 		void explorerBrowser1_SelectionChanged(object sender, EventArgs e) {
@@ -53,7 +53,7 @@ namespace ImageBatchCompress {
 				lbSavaPath.Text = this.folderBrowserDialog1.SelectedPath;
 			}
 		}
-		void setFilish(int ifinish) {
+		void setFinish(int ifinish) {
 			int ipreper = ifinish * 100 / imgtoComp.Count;
 			this.toolStripProgressBar1.Value = ipreper;
 			this.tooltxtper.Text = ipreper + "%";
