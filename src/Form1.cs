@@ -50,7 +50,7 @@ namespace ImageBatchCompress {
 		private void btnSaveFilePath_Click(object sender, EventArgs e) {
 			if(this.folderBrowserDialog1.ShowDialog() == DialogResult.OK) {
 				this.FileSavePath = this.folderBrowserDialog1.SelectedPath;
-				lbSavaPath.Text = this.folderBrowserDialog1.SelectedPath;
+				lbSavePath.Text = this.folderBrowserDialog1.SelectedPath;
 			}
 		}
 		void setFinish(int ifinish) {
